@@ -116,18 +116,16 @@ namespace renteBex.Tests
             string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             string folder = Directory.CreateDirectory(Path.Combine(root, "renteBexNET Server")).FullName;
 
-            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "renteBex.NET")))
+            foreach (string file in Directory.GetFiles(Path.Combine(StandInTests.TestFolder, "renteBex.NET")))
             {
                 File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
             }
 
             Environment.CurrentDirectory = root;
-            var rentebex = new renteBexRemoteServer(true);
+            var rentebex = StandInTests.Started(true);
 
             try
             {
-                Assert.True(rentebex.Start());
-                Assert.True(rentebex.WaitWhileReady());
                 Assert.False(rentebex.IsClient());
             }
             finally

@@ -14,7 +14,7 @@ namespace renteBex.Tests
     /// </summary>
     public abstract class StandInTests : IDisposable
     {
-        protected static readonly string TestFolder = AppDomain.CurrentDomain.BaseDirectory;
+        internal static readonly string TestFolder = AppDomain.CurrentDomain.BaseDirectory;
 
         protected readonly renteBexRemoteServer rentebex;
 
@@ -30,7 +30,7 @@ namespace renteBex.Tests
             Stopped(rentebex);
         }
 
-        protected static renteBexRemoteServer Started(bool server)
+        internal static renteBexRemoteServer Started(bool server)
         {
             var started = new renteBexRemoteServer(server);
             Assert.True(started.Start());
