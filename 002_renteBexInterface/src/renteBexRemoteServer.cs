@@ -59,10 +59,18 @@ namespace renteBex.Interface
                 {
                     foreach (var proc in processes)
                     {
+                        string path;
+
                         // Reading MainModule of a process owned by another user or of a different
-                        // bitness can throw; that exception leaves the loop and the whole call
-                        // returns false rather than skipping that process.
-                        string path = proc.MainModule.FileName;
+                        // bitness can throw; that process is skipped and the others are still checked.
+                        try
+                        {
+                            path = proc.MainModule.FileName;
+                        }
+                        catch
+                        {
+                            continue;
+                        }
 
                         // Only a process started from this instance's own install path counts as
                         // running, so a copy from the other install folder (client versus server)
@@ -136,8 +144,17 @@ namespace renteBex.Interface
             var iface = new ServiceReference1.IiPaperWebServiceClient(binding, remoteAddress);
 
             // A round trip is made here so that an unreachable or not yet started server throws
-            // now, inside the caller's try block, instead of on the first real operation.
-            iface.IsClient();
+            // now, inside the caller's try block, instead of on the first real operation; the
+            // client is aborted first, so no channel is left open.
+            try
+            {
+                iface.IsClient();
+            }
+            catch
+            {
+                iface.Abort();
+                throw;
+            }
 
             return iface;
         }
