@@ -362,12 +362,10 @@ namespace renteBex.Interface
                 using (var iface = this.GetInterface())
                 {
                     iface.EnableAction(name, enable);
-                    return;
                 }
             }
             catch
             {
-                return;
             }
         }
 
@@ -393,12 +391,10 @@ namespace renteBex.Interface
                 using (var iface = this.GetInterface())
                 {
                     iface.EnableQueue(enable);
-                    return;
                 }
             }
             catch
             {
-                return;
             }
         }
 
@@ -444,12 +440,10 @@ namespace renteBex.Interface
                 using (var iface = this.GetInterface())
                 {
                     iface.EnableAskOptions(enable);
-                    return;
                 }
             }
             catch
             {
-                return;
             }
         }
 
